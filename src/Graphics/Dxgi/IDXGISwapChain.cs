@@ -1,0 +1,29 @@
+using global::Windows.Win32.Foundation;
+using global::Windows.Win32.Graphics.Dxgi.Common;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2216:Disposable types should declare finalizer", Justification = "<Pending>")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Interoperability", "CA1405:ComVisibleTypeBaseTypesShouldBeComVisible", Justification = "<Pending>")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Interoperability", "CA1403:Auto-generated COM types should not use auto-generated P/Invokes", Justification = "Microsoft.Windows.CsWin32 code generation for interfaces are based on Interface Definition Language (IDL) and not product code we can contribute to.  Type will not be public API nor ComVisible in compiled assemblies.")]
+[global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("310D36A0-D2E7-4c0a-AA04-6A9D23B8886A"), global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.259+d1c8bbbdf0.RR")]
+internal unsafe interface IDXGISwapChain : IDXGIDeviceSubObject
+{
+    new void SetPrivateData(global::System.Guid* Name, uint DataSize, void* pData);
+    new void SetPrivateDataInterface(global::System.Guid* Name, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pUnknown);
+    new void GetPrivateData(global::System.Guid* Name, ref uint pDataSize, void* pData);
+    new void GetParent(global::System.Guid* riid, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] out object ppParent);
+    new void GetDevice(global::System.Guid* riid, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] out object ppDevice);
+    [global::System.Runtime.InteropServices.PreserveSig]
+    HRESULT Present(uint SyncInterval, DXGI_PRESENT Flags);
+    void GetBuffer(uint Buffer, global::System.Guid* riid, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] out object ppSurface);
+    void SetFullscreenState(BOOL Fullscreen, IDXGIOutput pTarget);
+    void GetFullscreenState([global::System.Runtime.InteropServices.OptionalAttribute] BOOL* pFullscreen, [global::System.Runtime.InteropServices.OptionalAttribute] IDXGIOutput_unmanaged** ppTarget);
+    DXGI_SWAP_CHAIN_DESC GetDesc();
+    void ResizeBuffers(uint BufferCount, uint Width, uint Height, Common.DXGI_FORMAT NewFormat, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U4)] DXGI_SWAP_CHAIN_FLAG SwapChainFlags);
+    void ResizeTarget(Common.DXGI_MODE_DESC* pNewTargetParameters);
+    void GetContainingOutput(out IDXGIOutput ppOutput);
+    void GetFrameStatistics(DXGI_FRAME_STATISTICS* pStats);
+    void GetLastPresentCount(out uint pLastPresentCount);
+}
