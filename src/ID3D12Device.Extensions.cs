@@ -128,12 +128,12 @@ internal static unsafe class Graphics_Direct3D12_ID3D12Device_Extensions
         }
     }
 
-    internal static global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_ALLOCATION_INFO GetResourceAllocationInfo(this global::Windows.Win32.Graphics.Direct3D12.ID3D12Device @this, uint numResourceDescs, global::System.ReadOnlySpan<global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_DESC> pResourceDescs)
+    internal static global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_ALLOCATION_INFO GetResourceAllocationInfo(this global::Windows.Win32.Graphics.Direct3D12.ID3D12Device @this, uint visibleMask, global::System.ReadOnlySpan<global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_DESC> pResourceDescs)
     {
         fixed (global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_DESC* _pResourceDescs_Alias = &pResourceDescs.GetPinnableReference())
         {
             global::Windows.Win32.Graphics.Direct3D12.D3D12_RESOURCE_ALLOCATION_INFO __retVal = default;
-            return *@this.GetResourceAllocationInfo_StructReturn(&__retVal, (uint)pResourceDescs.Length, numResourceDescs, _pResourceDescs_Alias);
+            return *@this.GetResourceAllocationInfo_StructReturn(&__retVal, visibleMask, (uint)pResourceDescs.Length, _pResourceDescs_Alias);
         }
     }
 
