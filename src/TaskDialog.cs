@@ -42,7 +42,7 @@ namespace Windows.Win32
 			return result;
 		}
 
-		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 260 * 2, CharSet = global::System.Runtime.InteropServices.CharSet.Unicode)]
+		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = SpanLength * 2, CharSet = global::System.Runtime.InteropServices.CharSet.Unicode)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType]
 		public struct ValueBuffer
 		{

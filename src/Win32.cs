@@ -460,7 +460,7 @@ namespace Windows.Win32.UI.WindowsAndMessaging
         internal Point ptMaxPosition;
         internal RECT rcNormalPosition;
 
-        internal SHOW_WINDOW_CMD showCmd { readonly get => (SHOW_WINDOW_CMD)this._showCmd; set => this._showCmd = (SHOW_WINDOW_CMD)value; }
+        internal SHOW_WINDOW_CMD showCmd { readonly get => this._showCmd; set => this._showCmd = value; }
     }
 }
 
@@ -521,7 +521,7 @@ namespace Windows.Win32.Graphics.Dxgi
         internal LUID AdapterLuid;
         private DXGI_ADAPTER_FLAG _Flags;
 
-        internal DXGI_ADAPTER_FLAG Flags { readonly get => (DXGI_ADAPTER_FLAG)this._Flags; set => this._Flags = (DXGI_ADAPTER_FLAG)value; }
+        internal DXGI_ADAPTER_FLAG Flags { readonly get => this._Flags; set => this._Flags = value; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.259+d1c8bbbdf0.RR")]
@@ -536,7 +536,7 @@ namespace Windows.Win32.Graphics.Dxgi
         internal DXGI_SWAP_EFFECT SwapEffect;
         private DXGI_SWAP_CHAIN_FLAG _Flags;
 
-        internal DXGI_SWAP_CHAIN_FLAG Flags { readonly get => (DXGI_SWAP_CHAIN_FLAG)this._Flags; set => this._Flags = (DXGI_SWAP_CHAIN_FLAG)value; }
+        internal DXGI_SWAP_CHAIN_FLAG Flags { readonly get => this._Flags; set => this._Flags = value; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.259+d1c8bbbdf0.RR")]
@@ -554,7 +554,7 @@ namespace Windows.Win32.Graphics.Dxgi
         internal Windows.Win32.Graphics.Dxgi.Common.DXGI_ALPHA_MODE AlphaMode;
         private DXGI_SWAP_CHAIN_FLAG _Flags;
 
-        internal DXGI_SWAP_CHAIN_FLAG Flags { readonly get => (DXGI_SWAP_CHAIN_FLAG)this._Flags; set => this._Flags = (DXGI_SWAP_CHAIN_FLAG)value; }
+        internal DXGI_SWAP_CHAIN_FLAG Flags { readonly get => this._Flags; set => this._Flags = value; }
     }
 
     [Guid("AE02EEDB-C735-4690-8D52-5A8DC20213AA")]

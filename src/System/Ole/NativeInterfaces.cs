@@ -17,16 +17,16 @@ internal struct ARRAYDESC
     internal VariableLengthInlineArray<Com.SAFEARRAYBOUND> rgbounds;
     internal static unsafe int SizeOf(int count)
     {
-        int num = sizeof(ARRAYDESC);
+        int size = sizeof(ARRAYDESC);
         if (count > 1)
         {
-            num += checked((count - 1) * sizeof(Com.SAFEARRAYBOUND));
+            size += checked((count - 1) * sizeof(Com.SAFEARRAYBOUND));
         }
         else if (count < 0)
         {
             throw new ArgumentOutOfRangeException();
         }
-        return num;
+        return size;
     }
 }
 
